@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class damageplayer : MonoBehaviour
+{
+    public int health;
+    public void hiting(int damage)
+    {
+        health -= damage;
+    }
+}
