@@ -3,6 +3,7 @@
 using UnityEngine;
 
 var player = new damageplayer { tag = "player", position = new(1, 0, 0), health = 100 };
+new heli();
 var chopper = new heli { tag = "heli", health = 100 };
 var rocket = new destroyrocket { explosion = new GameObject(), rocketdamage = 30 };
 rocket.SendMessage("Update");

@@ -38,7 +38,7 @@ public class destroyrocket : MonoBehaviour
         if (collision.transform.tag == "heli")
         {
             Instantiate(explosion, collision.contacts[0].point, Quaternion.identity);
-            FindObjectOfType<heli>().hitrocket(rocketdamage);
+            collision.transform.GetComponent<heli>().hitrocket(rocketdamage);
             Destroy(transform.gameObject);
         }
     }

@@ -1,19 +1,15 @@
 // A plain stand-in for the Unity engine, with only what the scripts and the example call.
-using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine;
 
 public class GameObject
 {
-    static List<GameObject> all = new();
     public string tag;
     public Vector3 position;
-    public GameObject() { all.Add(this); }
     public GameObject gameObject => this;
     public GameObject transform => this;
     public T GetComponent<T>() where T : class => this as T;
-    public static T FindObjectOfType<T>() where T : class => all.Find(o => o is T) as T;
     public static void Destroy(GameObject obj, float t = 0) => System.Console.WriteLine($"Destroy after {t} s");
     public static void Instantiate(GameObject original, Vector3 position, Quaternion rotation) => System.Console.WriteLine($"Instantiate at {position}");
     public void SendMessage(string methodName, params object[] value) => GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, value);
